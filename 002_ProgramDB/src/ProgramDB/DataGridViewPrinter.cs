@@ -39,22 +39,27 @@ namespace ProgramDB
         /// </summary>
         public bool DrawDataGridView(Graphics g)
         {
+            // Drawing in points, the unit that both the preview and the printer draw text and lines in
+            // alike; the page settings are in hundredths of an inch.
+            g.PageUnit = GraphicsUnit.Point;
+            const float toPoints = 0.72f;
             Rectangle bounds = printDocument.DefaultPageSettings.Bounds;
             Margins margins = printDocument.DefaultPageSettings.Margins;
-            float left = bounds.Left + margins.Left;
-            float top = bounds.Top + margins.Top;
-            float width = bounds.Width - margins.Left - margins.Right;
-            float bottom = bounds.Bottom - margins.Bottom;
+            float left = (bounds.Left + margins.Left) * toPoints;
+            float top = (bounds.Top + margins.Top) * toPoints;
+            float width = (bounds.Width - margins.Left - margins.Right) * toPoints;
+            float bottom = (bounds.Bottom - margins.Bottom) * toPoints;
             pageNumber++;
 
             float y = top;
             if (isWithTitle && pageNumber == 1)
             {
-                SizeF titleSize = g.MeasureString(titleText, titleFont, (int)width);
-                float x = isCenteredTitle ? left + (width - titleSize.Width) / 2 : left;
+                StringFormat titleFormat = new StringFormat();
+                titleFormat.Alignment = isCenteredTitle ? StringAlignment.Center : StringAlignment.Near;
+                float titleHeight = titleFont.GetHeight(g);
                 using (Brush brush = new SolidBrush(titleColor))
-                    g.DrawString(titleText, titleFont, brush, x, y);
-                y += titleSize.Height + 10;
+                    g.DrawString(titleText, titleFont, brush, new RectangleF(left, y, width, titleHeight), titleFormat);
+                y += titleHeight + 10;
             }
 
             // The visible columns share the page width in proportion to their widths on screen.
@@ -63,7 +68,7 @@ namespace ProgramDB
                 if (column.Visible)
                     gridWidth += column.Width;
 
-            float rowHeight = dataGridView.ColumnHeadersDefaultCellStyle.Font.GetHeight(g) + 6;
+            float rowHeight = (dataGridView.ColumnHeadersDefaultCellStyle.Font ?? dataGridView.Font).GetHeight(g) + 6;
             y = DrawRow(g, left, y, width, gridWidth, rowHeight, true, null);
             Font pageFont = dataGridView.DefaultCellStyle.Font ?? dataGridView.Font;
             float pageNumberHeight = isWithPaging ? pageFont.GetHeight(g) + 4 : 0;
