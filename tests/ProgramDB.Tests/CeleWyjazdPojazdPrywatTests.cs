@@ -155,11 +155,11 @@ namespace ProgramDB.Tests
             using (CeleWyjazdPojazdPrywat screen = Open("Delegacja", "Szkolenie", "Targi"))
             {
                 ListView list = Dialogs.Get<ListView>(screen, "listView1");
-                Select(screen, 2);
-                Dialogs.Call(screen, "listView1_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 5, 40, 0));
                 Select(screen, 1);
                 Dialogs.Call(screen, "listView1_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 5, 25, 0));
-                Assert.Equal(new[] { Color.Black, Color.Blue, Color.Black }, list.Items.Cast<ListViewItem>().Select(i => i.ForeColor).ToArray());
+                Select(screen, 0);
+                Dialogs.Call(screen, "listView1_MouseClick", list, new MouseEventArgs(MouseButtons.Left, 1, 5, 10, 0));
+                Assert.Equal(new[] { Color.Blue, Color.Black, Color.Black }, list.Items.Cast<ListViewItem>().Select(i => i.ForeColor).ToArray());
             }
         }
     }
