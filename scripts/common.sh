@@ -43,6 +43,10 @@ start_sqlserver() {
 
 start_printer() {
     pgrep -x cupsd >/dev/null || /usr/sbin/cupsd
+    for _ in $(seq 50); do
+        lpstat -r >/dev/null 2>&1 && break
+        sleep 0.2
+    done
     lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null
     lpadmin -d PDF
 }

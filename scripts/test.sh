@@ -10,7 +10,7 @@ start_printer
 trap 'kill $SQLSERVER_PID 2>/dev/null; rm -rf "$data"' EXIT
 cd "$BIN"
 set +e
-xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+timeout 1200 xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     "$ROOT/tests/ProgramDB.Tests/bin/Debug/net48/ProgramDB.Tests.dll" -noshadow -parallel none -xml "$data/results.xml"
 status=$?
 total=$(grep -o 'total="[0-9]*"' "$data/results.xml" | head -1 | grep -o '[0-9]*')
