@@ -70,12 +70,11 @@ namespace SqlServer
         }
 
         /// <summary>
-        /// T-SQL to SQLite: N'' literals, schema prefixes, IDENTITY keys, OBJECT_ID for tables and
+        /// T-SQL to SQLite: schema prefixes, IDENTITY keys, OBJECT_ID for tables and
         /// CLR function calls (dbo.Name(...) becomes clrcall('Class.Method', ...)).
         /// </summary>
         public static string Translate(string sql, SqliteConnection connection)
         {
-            sql = Regex.Replace(sql, @"(?<![\w'])N'", "'");
             sql = Regex.Replace(sql, @"\[?dbo\]?\.\[?(\w+)\]?\s*\(", m =>
             {
                 string external = ClrFunction(m.Groups[1].Value, connection);

@@ -77,7 +77,6 @@ namespace SqlServer
                 CreateProcedure(m.Groups[1].Value, m.Groups[2].Value, m.Groups[3].Value, null);
             else if ((m = Regex.Match(s, @"^CREATE\s+FUNCTION\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s*\((.*?)\)\s*RETURNS\s+(\S+)\s+(?:WITH\s+\w+\s+)?AS\s+(EXTERNAL\s+NAME.*)$", Options)).Success)
                 CreateProcedure(m.Groups[1].Value, m.Groups[2].Value, m.Groups[4].Value, m.Groups[3].Value);
-            else if (Regex.IsMatch(s, @"^SET\s+NOCOUNT\s", Options)) { }
             else if (Regex.IsMatch(s, @"^IF\s", Options))
             {
                 // IF condition statement [ELSE statement]: the condition is asked of SQLite.
