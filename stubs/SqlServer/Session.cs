@@ -51,7 +51,6 @@ namespace SqlServer
                         RunBatch(Encoding.Unicode.GetString(message, headers, message.Length - headers), null, false);
                     }
                     else if (type == 0x03) Rpc(message);
-                    else if (type == 0x06) WriteDone(0xFD, 0x20, -1);
                     Flush();
                 }
             }
