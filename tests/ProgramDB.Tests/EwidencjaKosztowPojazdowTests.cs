@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
@@ -93,24 +94,61 @@ namespace ProgramDB.Tests
             }
         }
 
+        /// <summary>
+        /// Answers the print dialog and the title question, then takes the preview's page images
+        /// (Mono's PrintPreviewControl keeps them in page_infos) and closes the preview.
+        /// </summary>
+        private static List<Bitmap> Podglad(Form screen)
+        {
+            List<Bitmap> pages = new List<Bitmap>();
+            Dialogs.Answer(Dialogs.Get<Button>(screen, "podgladWydruku").PerformClick, Dialogs.Click("OK"), Dialogs.Reply(DialogResult.Yes), preview =>
+            {
+                PrintPreviewControl control = Dialogs.Find<PrintPreviewControl>(preview, c => true);
+                control.Refresh();
+                foreach (PreviewPageInfo page in (PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control))
+                    pages.Add(new Bitmap(page.Image));
+                preview.DialogResult = DialogResult.Cancel;
+            });
+            return pages;
+        }
+
         [Fact]
-        public void DrukujPrintsEveryRowOnceOverAsManyPagesAsNeeded()
+        public void PodgladWydrukuShowsTheHeaderTextsBetweenTheCellBorders()
         {
             using (EwidencjaKosztowPojazdow screen = new EwidencjaKosztowPojazdow())
             {
                 screen.Show();
+                Bitmap page = Podglad(screen)[0];
+                int back = Grid(screen).ColumnHeadersDefaultCellStyle.BackColor.ToArgb();
+                // The grey header band: on each of its lines the borders darken a pixel a column, the
+                // header texts many more.
+                List<int> band = Enumerable.Range(0, page.Height).Where(y => Enumerable.Range(0, page.Width).Count(x => page.GetPixel(x, y).ToArgb() == back) > page.Width / 4).ToList();
+                Assert.NotEmpty(band);
+                int drawn = band.Sum(y => Enumerable.Range(0, page.Width).Count(x => page.GetPixel(x, y).GetBrightness() < 0.6f));
+                Assert.True(drawn > 2 * band.Count * Grid(screen).Columns.Count, drawn + " pixels drawn in " + band.Count + " lines");
+            }
+        }
+
+        [Fact]
+        public void DrukujAfterPodgladWydrukuPrintsEveryRowOnceOverAsManyPagesAsNeeded()
+        {
+            using (EwidencjaKosztowPojazdow screen = new EwidencjaKosztowPojazdow())
+            {
+                screen.Show();
+                Assert.NotEmpty(Podglad(screen));
                 PrintDocument document = (PrintDocument)typeof(EwidencjaKosztowPojazdow).GetField("MyPrintDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
-                document.PrintController = new PreviewPrintController();
                 // The rows each page prints are those whose values it formats while it is drawn.
                 List<List<int>> pages = new List<List<int>>();
                 List<bool> more = new List<bool>();
+                bool preview = true;
                 DataGridViewCellFormattingEventHandler formatted = (s, e) => { if (!pages.Last().Contains(e.RowIndex)) pages.Last().Add(e.RowIndex); };
-                document.BeginPrint += (s, e) => { pages.Add(new List<int>()); Grid(screen).CellFormatting += formatted; };
+                document.BeginPrint += (s, e) => { preview = document.PrintController.IsPreview; pages.Add(new List<int>()); Grid(screen).CellFormatting += formatted; };
                 document.PrintPage += (s, e) => { more.Add(e.HasMorePages); pages.Add(new List<int>()); };
                 List<string> seen = Dialogs.Answer(Dialogs.Get<Button>(screen, "drukuj").PerformClick, Dialogs.Click("OK"), Dialogs.Reply(DialogResult.Yes));
                 Grid(screen).CellFormatting -= formatted;
                 pages.RemoveAt(pages.Count - 1);
 
+                Assert.False(preview);
                 Assert.Contains("Chcesz żeby tytuł tabeli był wyśrodkowany?", seen[1]);
                 Assert.True(pages.Count >= 3);
                 Assert.Equal(Enumerable.Repeat(true, pages.Count - 1).Concat(new[] { false }), more);

@@ -39,16 +39,17 @@ namespace ProgramDB
         /// </summary>
         public bool DrawDataGridView(Graphics g)
         {
-            // Drawing in points, the unit that both the preview and the printer draw text and lines in
-            // alike; the page settings are in hundredths of an inch.
-            g.PageUnit = GraphicsUnit.Point;
-            const float toPoints = 0.72f;
+            // Mono places text where its lines are in hundredths of an inch in the preview, but only in
+            // points on the printer; the page settings are in hundredths of an inch.
+            bool preview = printDocument.PrintController.IsPreview;
+            g.PageUnit = preview ? GraphicsUnit.Display : GraphicsUnit.Point;
+            float toPageUnit = preview ? 1f : 0.72f;
             Rectangle bounds = printDocument.DefaultPageSettings.Bounds;
             Margins margins = printDocument.DefaultPageSettings.Margins;
-            float left = (bounds.Left + margins.Left) * toPoints;
-            float top = (bounds.Top + margins.Top) * toPoints;
-            float width = (bounds.Width - margins.Left - margins.Right) * toPoints;
-            float bottom = (bounds.Bottom - margins.Bottom) * toPoints;
+            float left = (bounds.Left + margins.Left) * toPageUnit;
+            float top = (bounds.Top + margins.Top) * toPageUnit;
+            float width = (bounds.Width - margins.Left - margins.Right) * toPageUnit;
+            float bottom = (bounds.Bottom - margins.Bottom) * toPageUnit;
             pageNumber++;
 
             float y = top;
@@ -56,6 +57,8 @@ namespace ProgramDB
             {
                 StringFormat titleFormat = new StringFormat();
                 titleFormat.Alignment = isCenteredTitle ? StringAlignment.Center : StringAlignment.Near;
+                // The printer draws text larger than the font's height, which would clip the descenders.
+                titleFormat.FormatFlags = StringFormatFlags.NoClip;
                 float titleHeight = titleFont.GetHeight(g);
                 using (Brush brush = new SolidBrush(titleColor))
                     g.DrawString(titleText, titleFont, brush, new RectangleF(left, y, width, titleHeight), titleFormat);

@@ -130,6 +130,8 @@ namespace ProgramDB
                 return false;
 
             MyPrintDocument.DocumentName = "PrintDocument";
+            // Mono's preview dialog leaves its preview controller on the document; the preview sets its own.
+            MyPrintDocument.PrintController = new System.Drawing.Printing.StandardPrintController();
             MyPrintDocument.PrinterSettings = MyPrintDialog.PrinterSettings;
             // Page settings are taken from the chosen printer before the margins are overridden,
             // so the 40-unit margins are not lost.
