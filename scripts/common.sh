@@ -30,9 +30,11 @@ start_sqlserver() {
     echo "WORKGROUP:$(whoami):stand-in" > "$data/ntlm_user"
     export NTLM_USER_FILE="$data/ntlm_user"
     [ -f "$data/BazaDanychFileStream.sqlite" ] || script="$ROOT/002_ProgramDB/src/SqlServerProject/CreateDatabaseBazaDanychFileStream.sql"
-    pkill -f "stubs/SqlServer/bin/SqlServer.exe" 2>/dev/null && sleep 1 || true
+    # Only the stand-in that this checkout started last is ended; its pid is kept in sqlserver.pid.
+    [ -f "$ROOT/sqlserver.pid" ] && kill "$(cat "$ROOT/sqlserver.pid")" 2>/dev/null && sleep 1 || true
     mono "$ROOT/stubs/SqlServer/bin/SqlServer.exe" "$data" $script > "$data/sqlserver.log" 2>&1 &
     SQLSERVER_PID=$!
+    echo $SQLSERVER_PID > "$ROOT/sqlserver.pid"
     for _ in $(seq 50); do
         grep -q "ready" "$data/sqlserver.log" && return 0
         sleep 0.2
