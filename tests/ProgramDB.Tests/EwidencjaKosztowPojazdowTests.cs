@@ -95,21 +95,20 @@ namespace ProgramDB.Tests
         }
 
         /// <summary>
-        /// Answers the print dialog and the title question, then takes the preview's page images
-        /// (Mono's PrintPreviewControl keeps them in page_infos) and closes the preview.
+        /// Answers the print dialog and the title question, then takes the preview's first page image
+        /// (Mono's PrintPreviewControl keeps the pages in page_infos) and closes the preview.
         /// </summary>
-        private static List<Bitmap> Podglad(Form screen)
+        private static Bitmap Podglad(Form screen)
         {
-            List<Bitmap> pages = new List<Bitmap>();
+            Bitmap first = null;
             Dialogs.Answer(Dialogs.Get<Button>(screen, "podgladWydruku").PerformClick, Dialogs.Click("OK"), Dialogs.Reply(DialogResult.Yes), preview =>
             {
                 PrintPreviewControl control = Dialogs.Find<PrintPreviewControl>(preview, c => true);
                 control.Refresh();
-                foreach (PreviewPageInfo page in (PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control))
-                    pages.Add(new Bitmap(page.Image));
+                first = new Bitmap(((PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control))[0].Image);
                 preview.DialogResult = DialogResult.Cancel;
             });
-            return pages;
+            return first;
         }
 
         [Fact]
@@ -118,7 +117,7 @@ namespace ProgramDB.Tests
             using (EwidencjaKosztowPojazdow screen = new EwidencjaKosztowPojazdow())
             {
                 screen.Show();
-                Bitmap page = Podglad(screen)[0];
+                Bitmap page = Podglad(screen);
                 int back = Grid(screen).ColumnHeadersDefaultCellStyle.BackColor.ToArgb();
                 // The grey header band: on each of its lines the borders darken a pixel a column, the
                 // header texts many more.
@@ -135,7 +134,7 @@ namespace ProgramDB.Tests
             using (EwidencjaKosztowPojazdow screen = new EwidencjaKosztowPojazdow())
             {
                 screen.Show();
-                Assert.NotEmpty(Podglad(screen));
+                Assert.NotNull(Podglad(screen));
                 PrintDocument document = (PrintDocument)typeof(EwidencjaKosztowPojazdow).GetField("MyPrintDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
                 // The rows each page prints are those whose values it formats while it is drawn.
                 List<List<int>> pages = new List<List<int>>();
