@@ -7,7 +7,7 @@ export LANG=pl_PL.UTF-8
 
 install_packages() {
     local missing=""
-    for p in mono-complete xvfb xdotool gss-ntlmssp cups printer-driver-cups-pdf; do
+    for p in mono-complete xvfb xdotool gss-ntlmssp cups printer-driver-cups-pdf poppler-utils; do
         dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"
     done
     if [ -n "$missing" ]; then

@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -96,18 +101,22 @@ namespace ProgramDB.Tests
 
         /// <summary>
         /// Answers the print dialog and the title question, then takes the preview's first page image
-        /// (Mono's PrintPreviewControl keeps the pages in page_infos) and closes the preview.
+        /// and their count (Mono's PrintPreviewControl keeps the pages in page_infos) and closes the preview.
         /// </summary>
-        private static Bitmap Podglad(Form screen)
+        private static Bitmap Podglad(Form screen, out int pageCount)
         {
             Bitmap first = null;
+            int count = 0;
             Dialogs.Answer(Dialogs.Get<Button>(screen, "podgladWydruku").PerformClick, Dialogs.Click("OK"), Dialogs.Reply(DialogResult.Yes), preview =>
             {
                 PrintPreviewControl control = Dialogs.Find<PrintPreviewControl>(preview, c => true);
                 control.Refresh();
-                first = new Bitmap(((PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control))[0].Image);
+                PreviewPageInfo[] pages = (PreviewPageInfo[])typeof(PrintPreviewControl).GetField("page_infos", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+                first = new Bitmap(pages[0].Image);
+                count = pages.Length;
                 preview.DialogResult = DialogResult.Cancel;
             });
+            pageCount = count;
             return first;
         }
 
@@ -117,7 +126,7 @@ namespace ProgramDB.Tests
             using (EwidencjaKosztowPojazdow screen = new EwidencjaKosztowPojazdow())
             {
                 screen.Show();
-                Bitmap page = Podglad(screen);
+                Bitmap page = Podglad(screen, out _);
                 int back = Grid(screen).ColumnHeadersDefaultCellStyle.BackColor.ToArgb();
                 // The grey header band: on each of its lines the borders darken a pixel a column, the
                 // header texts many more.
@@ -134,7 +143,9 @@ namespace ProgramDB.Tests
             using (EwidencjaKosztowPojazdow screen = new EwidencjaKosztowPojazdow())
             {
                 screen.Show();
-                Assert.NotNull(Podglad(screen));
+                Assert.NotNull(Podglad(screen, out int previewPages));
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+                string[] before = Directory.Exists(folder) ? Directory.GetFiles(folder) : new string[0];
                 PrintDocument document = (PrintDocument)typeof(EwidencjaKosztowPojazdow).GetField("MyPrintDocument", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
                 // The rows each page prints are those whose values it formats while it is drawn.
                 List<List<int>> pages = new List<List<int>>();
@@ -149,11 +160,23 @@ namespace ProgramDB.Tests
 
                 Assert.False(preview);
                 Assert.Contains("Chcesz żeby tytuł tabeli był wyśrodkowany?", seen[1]);
-                Assert.True(pages.Count >= 3);
+                Assert.Equal(previewPages, pages.Count);
                 Assert.Equal(Enumerable.Repeat(true, pages.Count - 1).Concat(new[] { false }), more);
                 Assert.Equal(Enumerable.Range(0, 100), pages.SelectMany(p => p).OrderBy(i => i));
                 // The title takes the top of the first page only.
                 Assert.True(pages[0].Count < pages[1].Count);
+
+                // The PDF printer writes the register to ~/PDF: its title prints at the title font's size.
+                MatchCollection title = null;
+                for (int i = 0; i < 300 && (title == null || title.Count < 3); i++, Thread.Sleep(100))
+                {
+                    string pdf = Directory.Exists(folder) ? Directory.GetFiles(folder).Except(before).FirstOrDefault() : null;
+                    if (pdf == null) continue;
+                    using (Process words = Process.Start(new ProcessStartInfo("pdftotext", "-bbox -l 1 \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
+                        title = Regex.Matches(words.StandardOutput.ReadToEnd(), "yMin=\"([0-9.]+)\" xMax=\"[0-9.]+\" yMax=\"([0-9.]+)\">(Ewidencja|kosztów|pojazdów)<");
+                }
+                Assert.Equal(3, title?.Count ?? 0);
+                Assert.All(title.Cast<Match>(), word => Assert.InRange(double.Parse(word.Groups[2].Value, CultureInfo.InvariantCulture) - double.Parse(word.Groups[1].Value, CultureInfo.InvariantCulture), 0, 1.1 * 18));
             }
         }
     }

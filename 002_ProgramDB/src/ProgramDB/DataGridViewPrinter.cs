@@ -21,6 +21,7 @@ namespace ProgramDB
         private bool isWithPaging;
         private int currentRow;
         private int pageNumber;
+        private float textScale;
 
         public DataGridViewPrinter(DataGridView dataGridView, PrintDocument printDocument, bool isCenteredTitle, bool isWithTitle, string titleText, Font titleFont, Color titleColor, bool isWithPaging)
         {
@@ -44,6 +45,9 @@ namespace ProgramDB
             bool preview = printDocument.PrintController.IsPreview;
             g.PageUnit = preview ? GraphicsUnit.Display : GraphicsUnit.Point;
             float toPageUnit = preview ? 1f : 0.72f;
+            // Mono's printer sizes text as if at 96 dots an inch and draws those dots as points, so there
+            // every text is drawn with its font at 72/96 of its size to print at the font's own size.
+            textScale = preview ? 1f : 0.75f;
             Rectangle bounds = printDocument.DefaultPageSettings.Bounds;
             Margins margins = printDocument.DefaultPageSettings.Margins;
             float left = (bounds.Left + margins.Left) * toPageUnit;
@@ -57,12 +61,11 @@ namespace ProgramDB
             {
                 StringFormat titleFormat = new StringFormat();
                 titleFormat.Alignment = isCenteredTitle ? StringAlignment.Center : StringAlignment.Near;
-                // The printer draws text larger than the font's height, which would clip the descenders.
-                titleFormat.FormatFlags = StringFormatFlags.NoClip;
                 float titleHeight = titleFont.GetHeight(g);
                 using (Brush brush = new SolidBrush(titleColor))
-                    g.DrawString(titleText, titleFont, brush, new RectangleF(left, y, width, titleHeight), titleFormat);
-                y += titleHeight + 10;
+                using (Font font = Printed(titleFont))
+                    g.DrawString(titleText, font, brush, new RectangleF(left, y, width, titleHeight), titleFormat);
+                y += titleHeight + 10 * toPageUnit;
             }
 
             // The visible columns share the page width in proportion to their widths on screen.
@@ -71,16 +74,16 @@ namespace ProgramDB
                 if (column.Visible)
                     gridWidth += column.Width;
 
-            float rowHeight = (dataGridView.ColumnHeadersDefaultCellStyle.Font ?? dataGridView.Font).GetHeight(g) + 6;
+            float rowHeight = (dataGridView.ColumnHeadersDefaultCellStyle.Font ?? dataGridView.Font).GetHeight(g) + 6 * toPageUnit;
             y = DrawRow(g, left, y, width, gridWidth, rowHeight, true, null);
             Font pageFont = dataGridView.DefaultCellStyle.Font ?? dataGridView.Font;
-            float pageNumberHeight = isWithPaging ? pageFont.GetHeight(g) + 4 : 0;
+            float pageNumberHeight = isWithPaging ? pageFont.GetHeight(g) + 4 * toPageUnit : 0;
 
             while (currentRow < dataGridView.Rows.Count)
             {
                 DataGridViewRow row = dataGridView.Rows[currentRow];
                 if (row.IsNewRow) { currentRow++; continue; }
-                float cellHeight = (row.InheritedStyle.Font ?? pageFont).GetHeight(g) + 6;
+                float cellHeight = (row.InheritedStyle.Font ?? pageFont).GetHeight(g) + 6 * toPageUnit;
                 if (y + cellHeight > bottom - pageNumberHeight)
                     break;
                 y = DrawRow(g, left, y, width, gridWidth, cellHeight, false, row);
@@ -88,7 +91,8 @@ namespace ProgramDB
             }
 
             if (isWithPaging)
-                g.DrawString("Strona " + pageNumber, pageFont, Brushes.Black, left, bottom - pageNumberHeight + 2);
+                using (Font font = Printed(pageFont))
+                    g.DrawString("Strona " + pageNumber, font, Brushes.Black, left, bottom - pageNumberHeight + 2 * toPageUnit);
 
             return currentRow < dataGridView.Rows.Count && !dataGridView.Rows[currentRow].IsNewRow;
         }
@@ -116,11 +120,20 @@ namespace ProgramDB
                     using (Brush back = new SolidBrush(style.BackColor))
                         g.FillRectangle(back, cell);
                 using (Brush brush = new SolidBrush(style.ForeColor))
-                    g.DrawString(text, style.Font ?? dataGridView.Font, brush, cell, format);
+                using (Font font = Printed(style.Font ?? dataGridView.Font))
+                    g.DrawString(text, font, brush, cell, format);
                 g.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
                 x += cellWidth;
             }
             return y + height;
+        }
+
+        /// <summary>
+        /// A copy of the font at the size that this surface prints it at the font's own size.
+        /// </summary>
+        private Font Printed(Font font)
+        {
+            return new Font(font.FontFamily, font.SizeInPoints * textScale, font.Style, GraphicsUnit.Point);
         }
     }
 }
