@@ -146,6 +146,15 @@ namespace ProgramDB.Tests
                 Dialogs.Answer(Dialogs.Get<Button>(screen, "Usun").PerformClick, Dialogs.Reply(DialogResult.Yes));
                 Assert.Equal(new[] { "Szkolenie" }, Tabela());
                 Assert.Equal(new[] { "Szkolenie" }, Lista(screen));
+                // A delete that the database refuses leaves the row in the list as in the table.
+                Select(screen, 0);
+                FieldInfo connectionString = typeof(MethodsClass).GetField("connectionString", BindingFlags.Static | BindingFlags.NonPublic);
+                string company = MethodsClass.sConnectionString;
+                connectionString.SetValue(null, company.Replace("BazaDanychFileStream", "FirmaKtorejNieMa"));
+                try { Dialogs.Answer(Dialogs.Get<Button>(screen, "Usun").PerformClick, Dialogs.Reply(DialogResult.Yes)); }
+                finally { connectionString.SetValue(null, company); }
+                Assert.Equal(new[] { "Szkolenie" }, Tabela());
+                Assert.Equal(new[] { "Szkolenie" }, Lista(screen));
             }
         }
 

@@ -96,9 +96,6 @@ namespace ProgramDB
 
         public void EdytujOK(params object[] text)
         {
-            // text[0] must be the row ID and text[1] the new text, matching the parameters below.
-            listView1.SelectedItems[0].SubItems[0].Text = text[1].ToString();
-
             SqlConnection con = MethodsClass.SqlConnect();
             try
             {
@@ -110,6 +107,8 @@ namespace ProgramDB
                 cmd.Parameters.Add("CeleWyjazdID", SqlDbType.Int).Value = text[0];
                 con.Open();
                 cmd.ExecuteNonQuery();
+                // text[0] must be the row ID and text[1] the new text, matching the parameters above.
+                listView1.SelectedItems[0].SubItems[0].Text = text[1].ToString();
             }
 
             catch (InvalidOperationException error)
@@ -132,8 +131,6 @@ namespace ProgramDB
 
         public void Dodaj(params object[] text)
         {
-            // text[0] is the new purpose text. It is added to the list before the insert runs.
-            listView1.Items.Add(new ListViewItem(new string[] { text[0].ToString() }));
             SqlConnection con = MethodsClass.SqlConnect();
             try
             {
@@ -144,6 +141,8 @@ namespace ProgramDB
                 cmd.Parameters.Add("CeleWyjazdPojPryw", SqlDbType.NVarChar, 50).Value = text[0];
                 con.Open();
                 cmd.ExecuteNonQuery();
+                // text[0] is the new purpose text. It is added to the list once the insert has run.
+                listView1.Items.Add(new ListViewItem(new string[] { text[0].ToString() }));
             }
 
             catch (InvalidOperationException error)
@@ -182,7 +181,7 @@ namespace ProgramDB
                     // The relative path is resolved from the process working directory, not from
                     // the executable's folder.
                     FileInfo filen = new FileInfo("../../../SqlServerProject/CreateTableCeleWyjazdPojPryw.sql");
-                    string script = filen.OpenText().ReadToEnd();
+                    string script = File.ReadAllText(filen.FullName);
                     con = new SqlConnection(MethodsClass.sConnectionString);
                     // The script goes through SMO because its ExecuteNonQuery splits on GO batch
                     // separators, which a plain SqlCommand does not accept.

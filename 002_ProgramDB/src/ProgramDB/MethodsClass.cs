@@ -383,7 +383,7 @@ namespace ProgramDB
                                 tmp.Append(beforeChange);
                                 tmp.Remove(position - 1, 1);
                                 t.Text = Convert.ToString(tmp);
-                                cursorPosition++;
+                                cursorPosition--;
                             }
                             e.Handled = true; 
                         }
@@ -1157,8 +1157,8 @@ namespace ProgramDB
             }
         }
         /// <summary>
-        /// Runs the delete and then removes the first selected item from the list. At least one
-        /// item must be selected, or SelectedItems[0] throws outside the handlers.
+        /// Runs the delete and, only when it succeeds, removes the first selected item from the
+        /// list. At least one item must be selected, or SelectedItems[0] throws.
         /// </summary>
         public static void UsunPozycje(string query, ListView listView)
         {
@@ -1170,6 +1170,7 @@ namespace ProgramDB
                 {
                     cmd.ExecuteNonQuery();
                 }
+                listView.Items.Remove(listView.SelectedItems[0]);
             }
             catch (InvalidOperationException ex)
             {
@@ -1187,7 +1188,6 @@ namespace ProgramDB
             {
                 FinallyExceptionFunction(sqlConn);
             }
-            listView.Items.Remove(listView.SelectedItems[0]);
         }
         /// <summary>
         /// The direct (int) cast requires the query to return an int column. A bigint, a decimal or

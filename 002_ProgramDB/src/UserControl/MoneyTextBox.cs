@@ -129,7 +129,7 @@ namespace UserControl
                                 moneyStringBuilder.Append(moneyTextBoxText);
                                 moneyStringBuilder.Remove(selectionStart1 - 1, 1);
                                 moneyTextBox.Text = System.Convert.ToString(moneyStringBuilder);
-                                selectionStart += 1;
+                                selectionStart -= 1;
                             }
                             // Every key in the fraction is consumed here, so the default insert
                             // never adds a third decimal place.
