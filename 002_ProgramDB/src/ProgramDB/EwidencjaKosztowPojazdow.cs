@@ -47,8 +47,12 @@ namespace ProgramDB
 
             ownDataGridView1.DataSource = dataSet1.Tables["KosztyPojazdowView"];
             // The first column holds the record ID and stays hidden; rebinding recreates columns,
-            // so this must be repeated after every fill.
+            // so this and the formats set at load must be repeated after every fill.
+            MethodsClass.SetDateFormatDataGridView(ownDataGridView1, "Dzień księgowania");
+            MethodsClass.SetDateFormatDataGridView(ownDataGridView1, "Data dokumentu");
+            MethodsClass.SetMoneyFormatDataGridView(ownDataGridView1, "Wartość");
             ownDataGridView1.Columns[0].Visible = false;
+            ownDataGridView1.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             ownDataGridView1.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             ownDataGridView1.ColumnHeadersDefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
         }
@@ -84,6 +88,7 @@ namespace ProgramDB
             filtry.Text = "Wybierz pojazd oraz miesiąc";
             if (filtry.ShowDialog() == DialogResult.OK)
                 filtry.Close();
+            filtry.Dispose();
         }
 
         private void drukuj_Click(object sender, EventArgs e)
@@ -108,6 +113,7 @@ namespace ProgramDB
                 PrintPreviewDialog MyPrintPreviewDialog = new PrintPreviewDialog();
                 MyPrintPreviewDialog.Document = MyPrintDocument;
                 MyPrintPreviewDialog.ShowDialog();
+                MyPrintPreviewDialog.Dispose();
             }
         }
 
