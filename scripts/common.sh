@@ -2,7 +2,7 @@
 # what the program needs: the SQL Server stand-in and the PDF printer that stands in for a printer.
 set -e
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
-BIN="$ROOT/002_ProgramDB/src/ProgramDB/bin/Debug"
+BIN="$ROOT/src/ProgramDB/bin/Debug"
 export LANG=pl_PL.UTF-8
 
 install_packages() {
@@ -29,7 +29,7 @@ start_sqlserver() {
     mkdir -p "$data"
     echo "WORKGROUP:$(whoami):stand-in" > "$data/ntlm_user"
     export NTLM_USER_FILE="$data/ntlm_user"
-    [ -f "$data/BazaDanychFileStream.sqlite" ] || script="$ROOT/002_ProgramDB/src/SqlServerProject/CreateDatabaseBazaDanychFileStream.sql"
+    [ -f "$data/BazaDanychFileStream.sqlite" ] || script="$ROOT/src/SqlServerProject/CreateDatabaseBazaDanychFileStream.sql"
     # Only the stand-in that this checkout started last is ended; its pid is kept in sqlserver.pid.
     [ -f "$ROOT/sqlserver.pid" ] && kill "$(cat "$ROOT/sqlserver.pid")" 2>/dev/null && sleep 1 || true
     mono "$ROOT/stubs/SqlServer/bin/SqlServer.exe" "$data" $script > "$data/sqlserver.log" 2>&1 &

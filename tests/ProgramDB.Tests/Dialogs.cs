@@ -24,7 +24,7 @@ namespace ProgramDB.Tests
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Enter()
         {
-            Environment.CurrentDirectory = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(WorkingFolder).Assembly.Location), "../../../../../002_ProgramDB/src/ProgramDB/bin/Debug");
+            Environment.CurrentDirectory = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(WorkingFolder).Assembly.Location), "../../../../../src/ProgramDB/bin/Debug");
         }
     }
 

@@ -3,7 +3,7 @@ CREATE DATABASE BazaDanychFileStream
 GO
 USE BazaDanychFileStream
 GO
--- The assembly built from 001_part/src, copied to the server's disk.
+-- The assembly built from src/SqlServerProject, copied to the server's disk.
 CREATE ASSEMBLY SqlServerProject FROM 'SqlServerProject.dll' WITH PERMISSION_SET = SAFE
 GO
 CREATE PROCEDURE uspInsertRowInCeleWyjazdPojPrywTabela @CeleWyjazdPojPryw nvarchar(50)
