@@ -50,11 +50,11 @@ namespace UserControl
 
             // Only digits, '.', ',' and backspace (code 8) are accepted, and only while the text
             // is shorter than 15 characters.
-            if ((char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == ',' || e.KeyChar == 8) && moneyTextBoxText.Length < 15)
+            if ((char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == ',' || e.KeyChar == (char)Keys.Back) && moneyTextBoxText.Length < 15)
             {
                 // A second separator is swallowed; if the caret sits just before the comma (three
                 // characters from the end), it jumps past it instead.
-                if ((e.KeyChar == '.' || e.KeyChar == ',') && (sender as TextBox).Text.IndexOf(',') > -1)
+                if ((e.KeyChar == '.' || e.KeyChar == ',') && moneyTextBoxText.IndexOf(',') > -1)
                 {//wyrzucenie literek ełłł i przeniesienie kursora wprzód
                     if (moneyTextBoxText.Length - moneyTextBox.SelectionStart == 3)
                     {
@@ -67,13 +67,9 @@ namespace UserControl
                 // is always a comma.
                 if (e.KeyChar == '.' && moneyTextBoxText.IndexOf(",") == -1)
                 {
-                    int selectionStart1;
-                    StringBuilder moneyStringBuilder;
-                    selectionStart1 = moneyTextBox.SelectionStart;
-                    moneyStringBuilder = new StringBuilder();
-                    moneyStringBuilder.Append(moneyTextBoxText);
-                    moneyStringBuilder.Insert(selectionStart1, System.Convert.ToString(","));
-                    moneyTextBox.Text = System.Convert.ToString(moneyStringBuilder);
+                    StringBuilder moneyStringBuilder = new StringBuilder(moneyTextBoxText);
+                    moneyStringBuilder.Insert(moneyTextBox.SelectionStart, ',');
+                    moneyTextBox.Text = moneyStringBuilder.ToString();
                     e.Handled = true;
                     selectionStart += 1;
                 }
@@ -83,14 +79,10 @@ namespace UserControl
                     // overwrites that character instead of inserting a new one.
                     if (char.IsNumber(e.KeyChar) && moneyTextBoxText.Length - moneyTextBox.SelectionStart == 4)
                     {
-                        int selectionStart1;
-                        StringBuilder moneyStringBuilder;
-                        selectionStart1 = moneyTextBox.SelectionStart;
-                        moneyStringBuilder = new StringBuilder();
-                        moneyStringBuilder.Append(moneyTextBoxText);
-                        moneyStringBuilder.Remove(selectionStart1, 1);
-                        moneyStringBuilder.Insert(selectionStart1, System.Convert.ToString(e.KeyChar));
-                        moneyTextBox.Text = System.Convert.ToString(moneyStringBuilder);
+                        StringBuilder moneyStringBuilder = new StringBuilder(moneyTextBoxText);
+                        moneyStringBuilder.Remove(moneyTextBox.SelectionStart, 1);
+                        moneyStringBuilder.Insert(moneyTextBox.SelectionStart, e.KeyChar);
+                        moneyTextBox.Text = moneyStringBuilder.ToString();
                         e.Handled = true;
                         selectionStart += 1;
                     }
@@ -108,27 +100,19 @@ namespace UserControl
                             // "1,00" gives "1,50".
                             if (char.IsNumber(e.KeyChar) && (moneyTextBoxText.Length - moneyTextBox.SelectionStart == 2 || moneyTextBoxText.Length - moneyTextBox.SelectionStart == 1))
                             {
-                                int selectionStart1;
-                                StringBuilder moneyStringBuilder;
-                                selectionStart1 = moneyTextBox.SelectionStart;
-                                moneyStringBuilder = new StringBuilder();
-                                moneyStringBuilder.Append(moneyTextBoxText);
-                                moneyStringBuilder.Remove(selectionStart1, 1);
-                                moneyStringBuilder.Insert(selectionStart1, System.Convert.ToString(e.KeyChar));
-                                moneyTextBox.Text = System.Convert.ToString(moneyStringBuilder);
+                                StringBuilder moneyStringBuilder = new StringBuilder(moneyTextBoxText);
+                                moneyStringBuilder.Remove(moneyTextBox.SelectionStart, 1);
+                                moneyStringBuilder.Insert(moneyTextBox.SelectionStart, e.KeyChar);
+                                moneyTextBox.Text = moneyStringBuilder.ToString();
                                 e.Handled = true;
                                 selectionStart += 1;
                             }
                             // Backspace in the fraction removes the character before the caret.
-                            if (e.KeyChar == 8 && (moneyTextBoxText.Length - moneyTextBox.SelectionStart == 1 || moneyTextBoxText.Length - moneyTextBox.SelectionStart == 0))
+                            if (e.KeyChar == (char)Keys.Back && (moneyTextBoxText.Length - moneyTextBox.SelectionStart == 1 || moneyTextBoxText.Length - moneyTextBox.SelectionStart == 0))
                             {
-                                int selectionStart1;
-                                StringBuilder moneyStringBuilder;
-                                selectionStart1 = moneyTextBox.SelectionStart;
-                                moneyStringBuilder = new StringBuilder();
-                                moneyStringBuilder.Append(moneyTextBoxText);
-                                moneyStringBuilder.Remove(selectionStart1 - 1, 1);
-                                moneyTextBox.Text = System.Convert.ToString(moneyStringBuilder);
+                                StringBuilder moneyStringBuilder = new StringBuilder(moneyTextBoxText);
+                                moneyStringBuilder.Remove(moneyTextBox.SelectionStart - 1, 1);
+                                moneyTextBox.Text = moneyStringBuilder.ToString();
                                 selectionStart -= 1;
                             }
                             // Every key in the fraction is consumed here, so the default insert
@@ -142,9 +126,7 @@ namespace UserControl
             {
                 // At 15 or more characters only backspace is let through, so the user can still
                 // shorten the text.
-                if(e.KeyChar == 8 && moneyTextBoxText.Length >= 15)
-                { }
-                else
+                if (e.KeyChar != (char)Keys.Back || moneyTextBoxText.Length < 15)
                     e.Handled = true;
             }
             moneyTextBox.SelectionStart = selectionStart;
