@@ -122,7 +122,7 @@ namespace ProgramDB
                     String[] col = new String[listView.Columns.Count];
                     while (rdr.Read())
                     {
-                        for (int i = 0; i < (listView.Columns.Count); i++)
+                        for (int i = 0; i < listView.Columns.Count; i++)
                             col[i] = rdr.GetString(i);
                         listView.Items.Add(new ListViewItem(col));
                     }
@@ -223,10 +223,7 @@ namespace ProgramDB
                 cmd.CommandType = CommandType.Text;
                 cmd.CommandText = "if  exists(select * from " + table + ") select 1 else select 0";
                 conn.Open();
-                if ((int)cmd.ExecuteScalar() == 1)
-                    return true;
-                else
-                    return false;
+                return (int)cmd.ExecuteScalar() == 1;
             }
         }
         /// <summary>
@@ -243,9 +240,7 @@ namespace ProgramDB
 
         public static bool CzyUsunac()
         {
-            DialogResult result1 = MessageBox.Show("Czy na pewno?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (result1 == DialogResult.Yes) return true;
-            else return false;
+            return MessageBox.Show("Czy na pewno?", "Usuń", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
 
         public static void MesBoxShowError(string tresc, string text)
@@ -306,13 +301,13 @@ namespace ProgramDB
             // characters the branch added.
             int cursorPosition = t.SelectionStart;
             String beforeChange = t.Text;
-            if ((char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == ',' || e.KeyChar == (char)8) && beforeChange.Length<15)
+            if ((char.IsNumber(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == ',' || e.KeyChar == (char)Keys.Back) && beforeChange.Length<15)
             {
                 // Only one separator may exist, so a second '.' or ',' is swallowed. If the caret
                 // sits just before the comma of an amount with two decimals (three characters from
                 // the end), the key instead steps the caret over the comma. For example, with
                 // "12,34" and the caret after "12", the caret moves to just after ",".
-                if ((e.KeyChar == '.'|| e.KeyChar == ',') && (sender as TextBox).Text.IndexOf(',') > -1)
+                if ((e.KeyChar == '.'|| e.KeyChar == ',') && beforeChange.IndexOf(',') > -1)
                 {
                     if (beforeChange.Length - t.SelectionStart == 3)
                     { t.SelectionStart += 1; cursorPosition++; }
@@ -323,11 +318,9 @@ namespace ProgramDB
                 // into the box unchanged.
                 if (e.KeyChar == '.' && beforeChange.IndexOf(",")==-1)
                 {
-                    int position = t.SelectionStart;
-                    StringBuilder tmp = new StringBuilder();
-                    tmp.Append(beforeChange);
-                    tmp.Insert(position, Convert.ToString(","));
-                    t.Text = Convert.ToString(tmp);
+                    StringBuilder afterChange = new StringBuilder(beforeChange);
+                    afterChange.Insert(t.SelectionStart, ',');
+                    t.Text = afterChange.ToString();
                     e.Handled = true;
                     cursorPosition++;
                 }
@@ -339,12 +332,10 @@ namespace ProgramDB
                     // 5 is typed.
                     if (char.IsNumber(e.KeyChar) && beforeChange.Length - t.SelectionStart == 4)
                     {
-                        int position = t.SelectionStart;
-                        StringBuilder tmp = new StringBuilder();
-                        tmp.Append(beforeChange);
-                        tmp.Remove(position, 1);
-                        tmp.Insert(position, Convert.ToString(e.KeyChar));
-                        t.Text = Convert.ToString(tmp);
+                        StringBuilder afterChange = new StringBuilder(beforeChange);
+                        afterChange.Remove(t.SelectionStart, 1);
+                        afterChange.Insert(t.SelectionStart, e.KeyChar);
+                        t.Text = afterChange.ToString();
                         e.Handled = true;
                         cursorPosition++;
                     }
@@ -355,7 +346,7 @@ namespace ProgramDB
                     // decimals exist. Digits overwrite a decimal, and backspace deletes the
                     // character before the caret. Every key is then marked handled, so a third
                     // decimal can never be inserted.
-                    if ((t.SelectionStart) > (beforeChange.IndexOf(",")))
+                    if (t.SelectionStart > beforeChange.IndexOf(","))
                     {
                         if (beforeChange.Length - beforeChange.IndexOf(",") == 3)
                         {
@@ -364,25 +355,21 @@ namespace ProgramDB
                             // is typed.
                             if (char.IsNumber(e.KeyChar) && (beforeChange.Length - t.SelectionStart == 2 || beforeChange.Length - t.SelectionStart == 1))
                             {
-                                int position = t.SelectionStart;
-                                StringBuilder tmp = new StringBuilder();
-                                tmp.Append(beforeChange);
-                                tmp.Remove(position, 1);
-                                tmp.Insert(position, Convert.ToString(e.KeyChar));
-                                t.Text = Convert.ToString(tmp);
+                                StringBuilder afterChange = new StringBuilder(beforeChange);
+                                afterChange.Remove(t.SelectionStart, 1);
+                                afterChange.Insert(t.SelectionStart, e.KeyChar);
+                                t.Text = afterChange.ToString();
                                 e.Handled = true;
                                 cursorPosition++;
                             }
                             // Backspace removes the character before the caret with the two
                             // decimals present. The key is still marked handled below, so the
                             // default backspace does not also run.
-                            if (e.KeyChar == (char)8 && (beforeChange.Length - t.SelectionStart == 1 || beforeChange.Length - t.SelectionStart == 0))
+                            if (e.KeyChar == (char)Keys.Back && (beforeChange.Length - t.SelectionStart == 1 || beforeChange.Length - t.SelectionStart == 0))
                             {
-                                int position = t.SelectionStart;
-                                StringBuilder tmp = new StringBuilder();
-                                tmp.Append(beforeChange);
-                                tmp.Remove(position - 1, 1);
-                                t.Text = Convert.ToString(tmp);
+                                StringBuilder afterChange = new StringBuilder(beforeChange);
+                                afterChange.Remove(t.SelectionStart - 1, 1);
+                                t.Text = afterChange.ToString();
                                 cursorPosition--;
                             }
                             e.Handled = true; 
@@ -394,8 +381,8 @@ namespace ProgramDB
             {
                 // At the 15-character cap only backspace gets through, so a full box can still be
                 // shortened.
-                if (e.KeyChar == (char)8 && beforeChange.Length >= 15){}
-                else{e.Handled = true;}
+                if (e.KeyChar != (char)Keys.Back || beforeChange.Length < 15)
+                    e.Handled = true;
             }
             t.SelectionStart = cursorPosition;
         }
@@ -416,12 +403,11 @@ namespace ProgramDB
         public static void ownNumberMaskedTextBox(object sender, KeyPressEventArgs e)
         {
             TextBox t = (TextBox)sender;
-            int cursorPosition = t.SelectionStart;
             String beforeChange = t.Text;
-            if ((!char.IsNumber(e.KeyChar) && e.KeyChar != (char)8) || beforeChange.Length >= 15)
+            if ((!char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back) || beforeChange.Length >= 15)
             {
-                if (e.KeyChar == (char)8 && beforeChange.Length >= 15) { }
-                else { e.Handled = true; }
+                if (e.KeyChar != (char)Keys.Back || beforeChange.Length < 15)
+                    e.Handled = true;
             }
         }
         public static void ownNumberMaskedTextBoxEvent(TextBox textBox)
@@ -539,10 +525,10 @@ namespace ProgramDB
             string haslo = "";
             tmpConn.Open();
             string selectSQL = "SELECT Haslo FROM ZabezpieczenieProgramu";
-            SqlCommand Cmp = new SqlCommand(selectSQL, tmpConn);
+            SqlCommand cmd = new SqlCommand(selectSQL, tmpConn);
             try
             {
-                haslo = (string)Cmp.ExecuteScalar();
+                haslo = (string)cmd.ExecuteScalar();
             }
             catch (InvalidOperationException ex)
             {
@@ -766,7 +752,7 @@ namespace ProgramDB
                 {
                     while (rdr.Read())
                     {
-                        comboBox.Items.Add(rdr[0].ToString() + " " + (sign) + " " + rdr[1].ToString());
+                        comboBox.Items.Add(rdr[0].ToString() + " " + sign + " " + rdr[1].ToString());
                     }
                 }
             }
@@ -799,9 +785,9 @@ namespace ProgramDB
             SqlConnection sqlConn = SqlConnect();
             try
             {
-                SqlCommand pracPlaz = new SqlCommand("SELECT " + nameFunction, sqlConn);
+                SqlCommand cmd = new SqlCommand("SELECT " + nameFunction, sqlConn);
                 sqlConn.Open();
-                if (Convert.ToInt32(pracPlaz.ExecuteScalar()) == 1)
+                if (Convert.ToInt32(cmd.ExecuteScalar()) == 1)
                     ifCondition = true;
             }
             catch (InvalidOperationException ex)
@@ -829,13 +815,10 @@ namespace ProgramDB
         /// </summary>
         public static Object[] GetTwoCellInFromOneWithSign(Object str, char sign)
         {
-            string sStr = str.ToString();
-            string[] argDigit;
-
-            argDigit = sStr.Split(new Char[] { '-' });
-            for (int i = 0; i < argDigit.Length; i++)
-                argDigit[i] = argDigit[i].ToString().Trim();
-            return argDigit;
+            string[] cells = str.ToString().Split('-');
+            for (int i = 0; i < cells.Length; i++)
+                cells[i] = cells[i].Trim();
+            return cells;
         }
         /// <summary>
         /// The value helpers below all catch their errors, report them, and return the initial
@@ -1089,10 +1072,10 @@ namespace ProgramDB
             FileStream fs = new FileStream(@"C://errorSpecificException.txt",
             FileMode.Create);
             // Log to a file
-            StreamWriter m_streamWriter = new
+            StreamWriter streamWriter = new
             StreamWriter(fs);
-            m_streamWriter.WriteLine(errorMessages);
-            m_streamWriter.Close();
+            streamWriter.WriteLine(errorMessages);
+            streamWriter.Close();
             MessageBox.Show("It was create file name errorSpecificException.txt on the hard disc name C", "Specific Exception", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -1118,10 +1101,10 @@ namespace ProgramDB
             // Log to a file
             FileStream fileS = new FileStream(@"C://errorDatabaseException.txt",
             FileMode.Create);
-            StreamWriter m_streamWriter = new
+            StreamWriter streamWriter = new
             StreamWriter(fileS);
-            m_streamWriter.WriteLine(errorMessages);
-            m_streamWriter.Close();
+            streamWriter.WriteLine(errorMessages);
+            streamWriter.Close();
             MessageBox.Show("It was create file name errorDatabaseException.txt on the hard disc name C", "Database Exception", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -1138,10 +1121,10 @@ namespace ProgramDB
             // Log to a file
             FileStream fileStream = new FileStream(@"C://errorGenericException.txt",
             FileMode.Create);
-            StreamWriter m_streamWriter = new
+            StreamWriter streamWriter = new
             StreamWriter(fileStream);
-            m_streamWriter.WriteLine(errorMessage);
-            m_streamWriter.Close();
+            streamWriter.WriteLine(errorMessage);
+            streamWriter.Close();
             MessageBox.Show("It was create file name errorGenericException.txt on the hard disc name C", "Database Exception", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         /// <summary>
@@ -1341,6 +1324,7 @@ namespace ProgramDB
                 MesBoxShowError("Wybierz wiersz", "Błąd");
                 return false;
             }
+            else
             {
                 MesBoxShowError("Wybierz jeden wiersz", "Błąd");
                 return false;
@@ -1387,30 +1371,26 @@ namespace ProgramDB
         /// </summary>
         public static int[] GetDateFromDataKsiegowania()
         {
-            int mText = ExeStoredProcedureRetInt("uspGetMonthFromDataKsiegowania");
-            int yText = ExeStoredProcedureRetInt("uspGetYearFromDataKsiegowania");
-            int dText = DateTime.Today.Day;
+            int monthNumber = ExeStoredProcedureRetInt("uspGetMonthFromDataKsiegowania");
+            int year = ExeStoredProcedureRetInt("uspGetYearFromDataKsiegowania");
+            int day = DateTime.Today.Day;
             // Only the 30-day months need clamping here. February is handled below, and the other
             // months accept any value DateTime.Today.Day can return.
-            if (mText == 4 || mText == 6 || mText == 9 || mText == 11)
-                if (dText == 31) dText = 30;
-            if (mText == 2)
+            if (monthNumber == 4 || monthNumber == 6 || monthNumber == 9 || monthNumber == 11)
+                if (day == 31) day = 30;
+            if (monthNumber == 2)
             {
                 // This is the Gregorian leap-year rule: divisible by 4 but not by 100, or
                 // divisible by 400. So 2000 is a leap year and 1900 is not.
-                if (((yText % 4 == 0) && (yText % 100 != 0)) || (yText % 400 == 0))
+                if (((year % 4 == 0) && (year % 100 != 0)) || (year % 400 == 0))
                 {
-                    if (dText > 28) dText = 29;
+                    if (day > 28) day = 29;
                 }
-                else if (dText > 28) dText = 28;
+                else if (day > 28) day = 28;
             }
             // The order is year, month, day. Callers index this array by position, so the order
             // must not change.
-            int[] sText = new int[3];
-            sText[0] = yText;
-            sText[1] = mText;
-            sText[2] = dText;
-            return sText;
+            return new int[] { year, monthNumber, day };
         }
 
       
