@@ -23,7 +23,7 @@ namespace ProgramDB
 
         public int PobierzIDInt()
         {
-            int PojID = 0;
+            int celeWyjazdID = 0;
             SqlConnection con = MethodsClass.SqlConnect();
             try
             {
@@ -37,7 +37,7 @@ namespace ProgramDB
                 con.Open();
                 // ExecuteScalar returns null when no row matches, and Convert.ToInt32 turns that
                 // into 0.
-                PojID = Convert.ToInt32(cmd.ExecuteScalar());
+                celeWyjazdID = Convert.ToInt32(cmd.ExecuteScalar());
             }
 
             catch (InvalidOperationException error)
@@ -57,12 +57,12 @@ namespace ProgramDB
                 MethodsClass.FinallyExceptionFunction(con);
             }
             // Errors are handled above, so a failed lookup also returns 0 rather than throwing.
-            return PojID;
+            return celeWyjazdID;
         }
 
         public int PobierzLpInt()
         {
-            int PojID = 0;
+            int lp = 0;
             SqlConnection con = MethodsClass.SqlConnect();
             try
             {
@@ -72,7 +72,7 @@ namespace ProgramDB
                 cmd.Connection = con;
                 cmd.Parameters.AddWithValue("CelWyjazdPojPryw", listView1.SelectedItems[0].SubItems[0].Text);
                 con.Open();
-                PojID = Convert.ToInt32(cmd.ExecuteScalar());
+                lp = Convert.ToInt32(cmd.ExecuteScalar());
             }
 
             catch (InvalidOperationException error)
@@ -91,7 +91,7 @@ namespace ProgramDB
             {
                 MethodsClass.FinallyExceptionFunction(con);
             }
-            return PojID;
+            return lp;
         }
 
         public void EdytujOK(params object[] text)
@@ -180,8 +180,8 @@ namespace ProgramDB
                 {
                     // The relative path is resolved from the process working directory, not from
                     // the executable's folder.
-                    FileInfo filen = new FileInfo("../../../SqlServerProject/CreateTableCeleWyjazdPojPryw.sql");
-                    string script = File.ReadAllText(filen.FullName);
+                    FileInfo file = new FileInfo("../../../SqlServerProject/CreateTableCeleWyjazdPojPryw.sql");
+                    string script = File.ReadAllText(file.FullName);
                     con = new SqlConnection(MethodsClass.sConnectionString);
                     // The script goes through SMO because its ExecuteNonQuery splits on GO batch
                     // separators, which a plain SqlCommand does not accept.
@@ -215,9 +215,9 @@ namespace ProgramDB
         private void Nowy_Click(object sender, EventArgs e)
         {
             // The second argument is true here for adding and false in Edytuj_Click for editing.
-            NowyCel Nowy = new NowyCel(this, true);
-            if (Nowy.ShowDialog() == DialogResult.OK)
-                Nowy.Close();
+            NowyCel nowyCel = new NowyCel(this, true);
+            if (nowyCel.ShowDialog() == DialogResult.OK)
+                nowyCel.Close();
         }
 
         private void Edytuj_Click(object sender, EventArgs e)
@@ -225,11 +225,11 @@ namespace ProgramDB
             // Editing requires a selected row, because SelectedItems[0] is read below.
             if (MethodsClass.CzyWybranaPozycja(listView1))
             {
-                NowyCel Edytuj = new NowyCel(this, false);
-                Edytuj.Text = "Edycja celu";
-                Edytuj.Edytuj(listView1.SelectedItems[0].SubItems[0].Text);
-                if (Edytuj.ShowDialog() == DialogResult.OK)
-                    Edytuj.Close();
+                NowyCel nowyCel = new NowyCel(this, false);
+                nowyCel.Text = "Edycja celu";
+                nowyCel.Edytuj(listView1.SelectedItems[0].SubItems[0].Text);
+                if (nowyCel.ShowDialog() == DialogResult.OK)
+                    nowyCel.Close();
             }
         }
 

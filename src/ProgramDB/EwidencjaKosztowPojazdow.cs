@@ -101,8 +101,7 @@ namespace ProgramDB
         {
             // Printing continues only while the printer reports more rows; HasMorePages otherwise
             // stays false and the job ends.
-            bool more = MyDataGridViewPrinter.DrawDataGridView(e.Graphics);
-            if (more == true)
+            if (MyDataGridViewPrinter.DrawDataGridView(e.Graphics))
                 e.HasMorePages = true;
         }
 
