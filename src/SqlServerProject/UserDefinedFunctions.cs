@@ -5,7 +5,7 @@ public class UserDefinedFunctions
     {
         // A missing amount makes the whole sum missing, matching how SQL addition treats NULL.
         if (firstMoney.IsNull || secondMoney.IsNull) { return System.Data.SqlTypes.SqlMoney.Null; }
-        return (System.Data.SqlTypes.SqlMoney)(firstMoney.Value + secondMoney.Value);
+        return firstMoney.Value + secondMoney.Value;
     }
 
     [Microsoft.SqlServer.Server.SqlFunction]
@@ -13,6 +13,6 @@ public class UserDefinedFunctions
     {
         // A missing date or pattern yields NULL rather than a formatted default.
         if (dt.IsNull || dateFormat.IsNull) { return System.Data.SqlTypes.SqlString.Null; }
-        return (System.Data.SqlTypes.SqlString)(dt.Value.ToString(dateFormat.Value));
+        return dt.Value.ToString(dateFormat.Value);
     }
 }
